@@ -2,36 +2,23 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
-using System.ComponentModel.Composition.ReflectionModel;
 using System.Linq;
-using System.Reflection;
 using Xunit;
 
 public class CachingStub0Tests
 {
     private readonly List<Func<ComposablePartDefinition, IEnumerable<ImportDefinition>>> importsFactories = new List<Func<ComposablePartDefinition, IEnumerable<ImportDefinition>>>();
 
-    // The host hands in the factories; these build real MEF definitions, reading the part's
-    // exports lazily through the exports factory that the part factory is handed.
+    // The example does the host's part and hands in its factories; the part factory is wrapped
+    // to record the imports factory that each part hands it.
     public CachingStub0Tests()
     {
-        CachingStub0.ExportDefinitionFactory = (part, metadata) => ReflectionModelServices.CreateExportDefinition(
-            new LazyMemberInfo(MemberTypes.TypeInfo, () => new MemberInfo[] { typeof(object) }),
-            (string)metadata["ContractName"],
-            new Lazy<IDictionary<string, object>>(() => metadata),
-            null);
+        Program.AssignFactories();
+        var hostPartDefinitionFactory = CachingStub0.PartDefinitionFactory;
         CachingStub0.PartDefinitionFactory = (metadata, imports, exports) =>
         {
             importsFactories.Add(imports);
-            ComposablePartDefinition part = null;
-            part = ReflectionModelServices.CreatePartDefinition(
-                new Lazy<Type>(() => typeof(object)),
-                false,
-                new Lazy<IEnumerable<ImportDefinition>>(() => imports == null ? Enumerable.Empty<ImportDefinition>() : imports(part)),
-                new Lazy<IEnumerable<ExportDefinition>>(() => exports(part)),
-                new Lazy<IDictionary<string, object>>(() => metadata),
-                null);
-            return part;
+            return hostPartDefinitionFactory(metadata, imports, exports);
         };
     }
 
