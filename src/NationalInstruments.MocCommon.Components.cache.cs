@@ -58,11 +58,11 @@ public static class CachingStub0
     /// </summary>
     public static global::System.Collections.Generic.IDictionary<string, object> GetCatalogMetadata()
     {
-        // The arguments alternate between key and value. c takes two pairs and d takes three
-        // pairs, so an odd count or a shifted argument would pair a key with the wrong value.
-        return StandardDictionaryGeneratorStub.c(
+        // The arguments alternate between key and value. The outer Create takes two pairs and the
+        // inner three, so an odd count or a shifted argument would pair a key with the wrong value.
+        return StandardDictionaryGeneratorStub.Create(
                 "Assembly",
-                StandardDictionaryGeneratorStub.d(
+                StandardDictionaryGeneratorStub.Create(
                         "Location",
                         "C:\\agent\\w\\1\\s\\Binaries\\WPF\\Libraries\\MocCommon.Components\\Distribution\\NationalInstruments.MocCommon.Components.dll",
                         "TimeStamp",

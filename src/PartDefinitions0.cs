@@ -745,7 +745,7 @@ public static class PartDefinitions0
     private static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition CreatePartDefinition(params string[] contractNames)
     {
         return global::CachingStub0.CreatePartDefinition(
-            global::StandardDictionaryGeneratorStub.b("ContractNames", contractNames),
+            global::StandardDictionaryGeneratorStub.Create("ContractNames", contractNames),
             default,
             (global::System.IntPtr)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&CreateExportDefinitions);
     }
@@ -760,7 +760,7 @@ public static class PartDefinitions0
         var exports = new global::System.ComponentModel.Composition.Primitives.ExportDefinition[contractNames.Length];
         for (var i = 0; i < contractNames.Length; i++)
         {
-            exports[i] = global::CachingStub0.CreateExportDefinition(part, global::StandardDictionaryGeneratorStub.b("ContractName", contractNames[i]));
+            exports[i] = global::CachingStub0.CreateExportDefinition(part, global::StandardDictionaryGeneratorStub.Create("ContractName", contractNames[i]));
         }
 
         return exports;

@@ -1,17 +1,17 @@
 /// <summary>
-/// Builds the metadata dictionaries of the cache. Each generator is named by its number of
-/// key/value pairs (b one, c two, d three) and adds them in argument order, key then value.
+/// Builds the metadata dictionaries of the cache. Each Create overload takes one, two or three
+/// key/value pairs and adds them in argument order, key then value.
 /// </summary>
 public static class StandardDictionaryGeneratorStub
 {
-    public static global::System.Collections.Generic.IDictionary<string, object> b(string key0, object value0)
+    public static global::System.Collections.Generic.IDictionary<string, object> Create(string key0, object value0)
     {
         var dictionary = new global::System.Collections.Generic.Dictionary<string, object>(1);
         dictionary.Add(key0, value0);
         return dictionary;
     }
 
-    public static global::System.Collections.Generic.IDictionary<string, object> c(string key0, object value0, string key1, object value1)
+    public static global::System.Collections.Generic.IDictionary<string, object> Create(string key0, object value0, string key1, object value1)
     {
         var dictionary = new global::System.Collections.Generic.Dictionary<string, object>(2);
         dictionary.Add(key0, value0);
@@ -19,7 +19,7 @@ public static class StandardDictionaryGeneratorStub
         return dictionary;
     }
 
-    public static global::System.Collections.Generic.IDictionary<string, object> d(string key0, object value0, string key1, object value1, string key2, object value2)
+    public static global::System.Collections.Generic.IDictionary<string, object> Create(string key0, object value0, string key1, object value1, string key2, object value2)
     {
         var dictionary = new global::System.Collections.Generic.Dictionary<string, object>(3);
         dictionary.Add(key0, value0);
